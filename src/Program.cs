@@ -1,0 +1,11 @@
+namespace SK0408
+{
+    internal static class Program
+    {
+        [System.STAThread]
+        private static void Main()
+        {
+            System.Windows.Forms.Application.Run(new mFrmSK0408());
+        }
+    }
+}
