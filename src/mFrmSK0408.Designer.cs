@@ -448,17 +448,17 @@ namespace SK0408
             [System.Diagnostics.DebuggerNonUserCode]
             set
             {
-                if ((object)_txt伝票番号From != null)
+                if (_txt伝票番号From != null)
                 {
-                    ((System.Windows.Forms.Control)_txt伝票番号From).KeyDown -= txt伝票番号From_KeyDown;
-                    ((System.Windows.Forms.Control)_txt伝票番号From).LostFocus -= txt伝票番号From_LostFocus;
+                    _txt伝票番号From.KeyDown -= txt伝票番号From_KeyDown;
+                    _txt伝票番号From.LostFocus -= txt伝票番号From_LostFocus;
                 }
 
                 _txt伝票番号From = value;
-                if ((object)_txt伝票番号From != null)
+                if (_txt伝票番号From != null)
                 {
-                    ((System.Windows.Forms.Control)_txt伝票番号From).KeyDown += txt伝票番号From_KeyDown;
-                    ((System.Windows.Forms.Control)_txt伝票番号From).LostFocus += txt伝票番号From_LostFocus;
+                    _txt伝票番号From.KeyDown += txt伝票番号From_KeyDown;
+                    _txt伝票番号From.LostFocus += txt伝票番号From_LostFocus;
                 }
             }
         }
